@@ -1,0 +1,91 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Syrodor.RopaOnline.Modelo.Common;
+
+namespace Syrodor.RopaOnline.Web
+{
+    /// <summary>
+    /// Edit or add form for a person, with its mode taken from the PageMode query value.
+    /// </summary>
+    public class PersonManagement : Page
+    {
+        #region CONSTANTS
+
+        private const string PAGE_NAME = "PersonManagement.aspx";
+        private const string SEARCH_PAGE_NAME = "PersonSearch.aspx";
+
+        #endregion
+
+        #region CONTROLS
+        protected FormView fvwPerson;
+        protected LinqDataSource ldsPerson;
+        #endregion
+
+        #region METHODS
+
+        #region DEFAULT METHODS
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            ConfigPageMode();
+        }
+        #endregion
+
+        #region COMMAND METHODS
+        /// <summary>
+        /// Passing false lets the page lifecycle finish instead of aborting the thread with a
+        /// ThreadAbortException.
+        /// </summary>
+        protected void fvwPerson_ItemCommand(object sender, FormViewCommandEventArgs e)
+        {
+            if (e.CommandName.Equals("Cancel"))
+                Response.Redirect(SEARCH_PAGE_NAME, false);
+        }
+        #endregion
+
+        #region PRIVATE METHODS
+        /// <summary>
+        /// An absent or empty PageMode leaves the form in its markup default mode. A value outside
+        /// the enum makes Enum.Parse throw; matching ignores case.
+        /// </summary>
+        private void ConfigPageMode()
+        {
+            string sPageMode = Request.QueryString["PageMode"];
+            if (!string.IsNullOrEmpty(sPageMode))
+            {
+                switch ((PageMode)Enum.Parse(typeof(PageMode), sPageMode, true))
+                {
+                    case PageMode.Update:
+                        fvwPerson.ChangeMode(FormViewMode.Edit);
+                        break;
+                    case PageMode.Insert:
+                        fvwPerson.ChangeMode(FormViewMode.Insert);
+                        break;
+                    default:
+                        fvwPerson.ChangeMode(FormViewMode.ReadOnly);
+                        break;
+                }
+            }
+        }
+        #endregion
+
+        #region EVENTS METHODS
+        /// <summary>
+        /// The update result is not checked, so the user returns to the search list even when the
+        /// update failed.
+        /// </summary>
+        protected void fvwPerson_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
+        {
+            Response.Redirect(SEARCH_PAGE_NAME, false);
+        }
+
+        protected void fvwPerson_ItemInserted(object sender, FormViewInsertedEventArgs e)
+        {
+            Response.Redirect(SEARCH_PAGE_NAME, false);
+        }
+        #endregion
+
+        #endregion
+
+    }
+}
