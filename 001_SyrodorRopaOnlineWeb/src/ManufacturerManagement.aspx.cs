@@ -35,10 +35,10 @@ namespace Syrodor.RopaOnline.Web
                 PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
                 switch (localPageMode)
                 {
-                    case PageMode.Edit:
+                    case PageMode.Update:
                         fvwManufacturer.ChangeMode(FormViewMode.Edit);
                         break;
-                    case PageMode.ADD:
+                    case PageMode.Insert:
                         fvwManufacturer.ChangeMode(FormViewMode.Insert);
                         break;
                     // Unmatched modes show the manufacturer read-only.

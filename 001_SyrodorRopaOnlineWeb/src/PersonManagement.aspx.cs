@@ -55,10 +55,10 @@ namespace Syrodor.RopaOnline.Web
             {
                 switch ((PageMode)Enum.Parse(typeof(PageMode), sPageMode, true))
                 {
-                    case PageMode.Update:
+                    case PageMode.Edit:
                         fvwPerson.ChangeMode(FormViewMode.Edit);
                         break;
-                    case PageMode.Insert:
+                    case PageMode.ADD:
                         fvwPerson.ChangeMode(FormViewMode.Insert);
                         break;
                     default:

@@ -37,10 +37,10 @@ namespace Syrodor.RopaOnline.Web
                 PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
                 switch (localPageMode)
                 {
-                    case PageMode.Edit:
+                    case PageMode.Update:
                         fvwUser.ChangeMode(FormViewMode.Edit);
                         break;
-                    case PageMode.ADD:
+                    case PageMode.Insert:
                         fvwUser.ChangeMode(FormViewMode.Insert);
                         break;
                     // Any other mode shows the user read-only.

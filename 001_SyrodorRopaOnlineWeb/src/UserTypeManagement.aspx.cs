@@ -46,7 +46,7 @@ namespace Syrodor.RopaOnline.Web
         #region PRIVATE METHODS
         /// <summary>
         /// An absent or empty PageMode leaves the form in its markup default mode. A value outside
-        /// the enum makes Enum.Parse throw; matching ignores case, so "insert" and "Insert" both
+        /// the enum makes Enum.Parse throw; matching ignores case, so "add" and "ADD" both
         /// work.
         /// </summary>
         private void ConfigPageMode()
@@ -56,10 +56,10 @@ namespace Syrodor.RopaOnline.Web
             {
                 switch ((PageMode)Enum.Parse(typeof(PageMode), sPageMode, true))
                 {
-                    case PageMode.Update:
+                    case PageMode.Edit:
                         fvwUserType.ChangeMode(FormViewMode.Edit);
                         break;
-                    case PageMode.Insert:
+                    case PageMode.ADD:
                         fvwUserType.ChangeMode(FormViewMode.Insert);
                         break;
                     default:

@@ -1008,5 +1008,1377 @@ namespace Syrodor.RopaOnline.Modelo.Data
 			}
 		}
 	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Fabricante")]
+	public class Fabricante : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdFabricante;
+		
+		private string _Fabricante1;
+		
+		private EntitySet<Producto> _Productos;
+
+    public Fabricante()
+		{
+			this._Productos = new EntitySet<Producto>(new Action<Producto>(this.attach_Productos), new Action<Producto>(this.detach_Productos));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdFabricante", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdFabricante
+		{
+			get
+			{
+				return this._IdFabricante;
+			}
+			set
+			{
+				if ((this._IdFabricante != value))
+				{
+					this.SendPropertyChanging();
+					this._IdFabricante = value;
+					this.SendPropertyChanged("IdFabricante");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Fabricante", Storage="_Fabricante1", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string Fabricante1
+		{
+			get
+			{
+				return this._Fabricante1;
+			}
+			set
+			{
+				if ((this._Fabricante1 != value))
+				{
+					this.SendPropertyChanging();
+					this._Fabricante1 = value;
+					this.SendPropertyChanged("Fabricante1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Fabricante_Producto", Storage="_Productos", ThisKey="IdFabricante", OtherKey="IdFabricante")]
+		public EntitySet<Producto> Productos
+		{
+			get
+			{
+				return this._Productos;
+			}
+			set
+			{
+				this._Productos.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Productos(Producto entity)
+		{
+			this.SendPropertyChanging();
+			entity.Fabricante = this;
+		}
+		
+		private void detach_Productos(Producto entity)
+		{
+			this.SendPropertyChanging();
+			entity.Fabricante = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Imagen")]
+	public class Imagen : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdImagen;
+		
+		private EntitySet<ProductoImagen> _ProductoImagens;
+
+    public Imagen()
+		{
+			this._ProductoImagens = new EntitySet<ProductoImagen>(new Action<ProductoImagen>(this.attach_ProductoImagens), new Action<ProductoImagen>(this.detach_ProductoImagens));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdImagen", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdImagen
+		{
+			get
+			{
+				return this._IdImagen;
+			}
+			set
+			{
+				if ((this._IdImagen != value))
+				{
+					this.SendPropertyChanging();
+					this._IdImagen = value;
+					this.SendPropertyChanged("IdImagen");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Imagen_ProductoImagen", Storage="_ProductoImagens", ThisKey="IdImagen", OtherKey="IdImagen")]
+		public EntitySet<ProductoImagen> ProductoImagens
+		{
+			get
+			{
+				return this._ProductoImagens;
+			}
+			set
+			{
+				this._ProductoImagens.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_ProductoImagens(ProductoImagen entity)
+		{
+			this.SendPropertyChanging();
+			entity.Imagen = this;
+		}
+		
+		private void detach_ProductoImagens(ProductoImagen entity)
+		{
+			this.SendPropertyChanging();
+			entity.Imagen = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Inventario")]
+	public class Inventario : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdInventario;
+		
+		private EntityRef<Producto> _Producto;
+
+    public Inventario()
+		{
+			this._Producto = default(EntityRef<Producto>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdInventario", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int IdInventario
+		{
+			get
+			{
+				return this._IdInventario;
+			}
+			set
+			{
+				if ((this._IdInventario != value))
+				{
+					if (this._Producto.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._IdInventario = value;
+					this.SendPropertyChanged("IdInventario");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Producto_Inventario", Storage="_Producto", ThisKey="IdInventario", OtherKey="IdProducto", IsForeignKey=true)]
+		public Producto Producto
+		{
+			get
+			{
+				return this._Producto.Entity;
+			}
+			set
+			{
+				Producto previousValue = this._Producto.Entity;
+				if (((previousValue != value) 
+							|| (this._Producto.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Producto.Entity = null;
+						previousValue.Inventario = null;
+					}
+					this._Producto.Entity = value;
+					if ((value != null))
+					{
+						value.Inventario = this;
+						this._IdInventario = value.IdProducto;
+					}
+					else
+					{
+						this._IdInventario = default(int);
+					}
+					this.SendPropertyChanged("Producto");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Municipio")]
+	public class Municipio : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdMunicipio;
+		
+		private EntitySet<Direccion> _Direccions;
+
+    public Municipio()
+		{
+			this._Direccions = new EntitySet<Direccion>(new Action<Direccion>(this.attach_Direccions), new Action<Direccion>(this.detach_Direccions));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdMunicipio", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdMunicipio
+		{
+			get
+			{
+				return this._IdMunicipio;
+			}
+			set
+			{
+				if ((this._IdMunicipio != value))
+				{
+					this.SendPropertyChanging();
+					this._IdMunicipio = value;
+					this.SendPropertyChanged("IdMunicipio");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Municipio_Direccion", Storage="_Direccions", ThisKey="IdMunicipio", OtherKey="IdMunicipio")]
+		public EntitySet<Direccion> Direccions
+		{
+			get
+			{
+				return this._Direccions;
+			}
+			set
+			{
+				this._Direccions.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.Municipio = this;
+		}
+		
+		private void detach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.Municipio = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Pedido")]
+	public class Pedido : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdPedido;
+		
+		private int _IdDireccion;
+		
+		private int _IdEmpresaEnvio;
+		
+		private System.DateTime _FechaEmision;
+		
+		private System.Nullable<System.DateTime> _FechaEntrega;
+		
+		private decimal _Total;
+		
+		private decimal _GastosEnvio;
+		
+		private EntitySet<PedidoProducto> _PedidoProductos;
+		
+		private EntityRef<Direccion> _Direccion;
+		
+		private EntityRef<EmpresaEnvio> _EmpresaEnvio;
+
+    public Pedido()
+		{
+			this._PedidoProductos = new EntitySet<PedidoProducto>(new Action<PedidoProducto>(this.attach_PedidoProductos), new Action<PedidoProducto>(this.detach_PedidoProductos));
+			this._Direccion = default(EntityRef<Direccion>);
+			this._EmpresaEnvio = default(EntityRef<EmpresaEnvio>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdPedido", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdPedido
+		{
+			get
+			{
+				return this._IdPedido;
+			}
+			set
+			{
+				if ((this._IdPedido != value))
+				{
+					this.SendPropertyChanging();
+					this._IdPedido = value;
+					this.SendPropertyChanged("IdPedido");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdDireccion", DbType="Int NOT NULL")]
+		public int IdDireccion
+		{
+			get
+			{
+				return this._IdDireccion;
+			}
+			set
+			{
+				if ((this._IdDireccion != value))
+				{
+					if (this._Direccion.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._IdDireccion = value;
+					this.SendPropertyChanged("IdDireccion");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdEmpresaEnvio", DbType="Int NOT NULL")]
+		public int IdEmpresaEnvio
+		{
+			get
+			{
+				return this._IdEmpresaEnvio;
+			}
+			set
+			{
+				if ((this._IdEmpresaEnvio != value))
+				{
+					if (this._EmpresaEnvio.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._IdEmpresaEnvio = value;
+					this.SendPropertyChanged("IdEmpresaEnvio");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaEmision", DbType="DateTime NOT NULL")]
+		public System.DateTime FechaEmision
+		{
+			get
+			{
+				return this._FechaEmision;
+			}
+			set
+			{
+				if ((this._FechaEmision != value))
+				{
+					this.SendPropertyChanging();
+					this._FechaEmision = value;
+					this.SendPropertyChanged("FechaEmision");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaEntrega", DbType="DateTime")]
+		public System.Nullable<System.DateTime> FechaEntrega
+		{
+			get
+			{
+				return this._FechaEntrega;
+			}
+			set
+			{
+				if ((this._FechaEntrega != value))
+				{
+					this.SendPropertyChanging();
+					this._FechaEntrega = value;
+					this.SendPropertyChanged("FechaEntrega");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Total", DbType="Money NOT NULL")]
+		public decimal Total
+		{
+			get
+			{
+				return this._Total;
+			}
+			set
+			{
+				if ((this._Total != value))
+				{
+					this.SendPropertyChanging();
+					this._Total = value;
+					this.SendPropertyChanged("Total");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GastosEnvio", DbType="Money NOT NULL")]
+		public decimal GastosEnvio
+		{
+			get
+			{
+				return this._GastosEnvio;
+			}
+			set
+			{
+				if ((this._GastosEnvio != value))
+				{
+					this.SendPropertyChanging();
+					this._GastosEnvio = value;
+					this.SendPropertyChanged("GastosEnvio");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Pedido_PedidoProducto", Storage="_PedidoProductos", ThisKey="IdPedido", OtherKey="IdPedido")]
+		public EntitySet<PedidoProducto> PedidoProductos
+		{
+			get
+			{
+				return this._PedidoProductos;
+			}
+			set
+			{
+				this._PedidoProductos.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Direccion_Pedido", Storage="_Direccion", ThisKey="IdDireccion", OtherKey="IdDireccion", IsForeignKey=true)]
+		public Direccion Direccion
+		{
+			get
+			{
+				return this._Direccion.Entity;
+			}
+			set
+			{
+				Direccion previousValue = this._Direccion.Entity;
+				if (((previousValue != value) 
+							|| (this._Direccion.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Direccion.Entity = null;
+						previousValue.Pedidos.Remove(this);
+					}
+					this._Direccion.Entity = value;
+					if ((value != null))
+					{
+						value.Pedidos.Add(this);
+						this._IdDireccion = value.IdDireccion;
+					}
+					else
+					{
+						this._IdDireccion = default(int);
+					}
+					this.SendPropertyChanged("Direccion");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="EmpresaEnvio_Pedido", Storage="_EmpresaEnvio", ThisKey="IdEmpresaEnvio", OtherKey="IdEmpresaEnvio", IsForeignKey=true)]
+		public EmpresaEnvio EmpresaEnvio
+		{
+			get
+			{
+				return this._EmpresaEnvio.Entity;
+			}
+			set
+			{
+				EmpresaEnvio previousValue = this._EmpresaEnvio.Entity;
+				if (((previousValue != value) 
+							|| (this._EmpresaEnvio.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._EmpresaEnvio.Entity = null;
+						previousValue.Pedidos.Remove(this);
+					}
+					this._EmpresaEnvio.Entity = value;
+					if ((value != null))
+					{
+						value.Pedidos.Add(this);
+						this._IdEmpresaEnvio = value.IdEmpresaEnvio;
+					}
+					else
+					{
+						this._IdEmpresaEnvio = default(int);
+					}
+					this.SendPropertyChanged("EmpresaEnvio");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_PedidoProductos(PedidoProducto entity)
+		{
+			this.SendPropertyChanging();
+			entity.Pedido = this;
+		}
+		
+		private void detach_PedidoProductos(PedidoProducto entity)
+		{
+			this.SendPropertyChanging();
+			entity.Pedido = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Provincia")]
+	public class Provincia : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdProvincia;
+		
+		private string _Provincia1;
+		
+		private EntitySet<Direccion> _Direccions;
+
+    public Provincia()
+		{
+			this._Direccions = new EntitySet<Direccion>(new Action<Direccion>(this.attach_Direccions), new Action<Direccion>(this.detach_Direccions));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdProvincia", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdProvincia
+		{
+			get
+			{
+				return this._IdProvincia;
+			}
+			set
+			{
+				if ((this._IdProvincia != value))
+				{
+					this.SendPropertyChanging();
+					this._IdProvincia = value;
+					this.SendPropertyChanged("IdProvincia");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Provincia", Storage="_Provincia1", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string Provincia1
+		{
+			get
+			{
+				return this._Provincia1;
+			}
+			set
+			{
+				if ((this._Provincia1 != value))
+				{
+					this.SendPropertyChanging();
+					this._Provincia1 = value;
+					this.SendPropertyChanged("Provincia1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Provincia_Direccion", Storage="_Direccions", ThisKey="IdProvincia", OtherKey="IdProvincia")]
+		public EntitySet<Direccion> Direccions
+		{
+			get
+			{
+				return this._Direccions;
+			}
+			set
+			{
+				this._Direccions.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.Provincia = this;
+		}
+		
+		private void detach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.Provincia = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipoCalle")]
+	public class TipoCalle : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdTipoCalle;
+		
+		private string _TipoCalle1;
+		
+		private EntitySet<Direccion> _Direccions;
+
+    public TipoCalle()
+		{
+			this._Direccions = new EntitySet<Direccion>(new Action<Direccion>(this.attach_Direccions), new Action<Direccion>(this.detach_Direccions));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdTipoCalle", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdTipoCalle
+		{
+			get
+			{
+				return this._IdTipoCalle;
+			}
+			set
+			{
+				if ((this._IdTipoCalle != value))
+				{
+					this.SendPropertyChanging();
+					this._IdTipoCalle = value;
+					this.SendPropertyChanged("IdTipoCalle");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="TipoCalle", Storage="_TipoCalle1", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string TipoCalle1
+		{
+			get
+			{
+				return this._TipoCalle1;
+			}
+			set
+			{
+				if ((this._TipoCalle1 != value))
+				{
+					this.SendPropertyChanging();
+					this._TipoCalle1 = value;
+					this.SendPropertyChanged("TipoCalle1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TipoCalle_Direccion", Storage="_Direccions", ThisKey="IdTipoCalle", OtherKey="IdTipoCalle")]
+		public EntitySet<Direccion> Direccions
+		{
+			get
+			{
+				return this._Direccions;
+			}
+			set
+			{
+				this._Direccions.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoCalle = this;
+		}
+		
+		private void detach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoCalle = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipoDireccion")]
+	public class TipoDireccion : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdTipoDireccion;
+		
+		private string _TipoDireccion1;
+		
+		private EntitySet<Direccion> _Direccions;
+
+    public TipoDireccion()
+		{
+			this._Direccions = new EntitySet<Direccion>(new Action<Direccion>(this.attach_Direccions), new Action<Direccion>(this.detach_Direccions));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdTipoDireccion", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdTipoDireccion
+		{
+			get
+			{
+				return this._IdTipoDireccion;
+			}
+			set
+			{
+				if ((this._IdTipoDireccion != value))
+				{
+					this.SendPropertyChanging();
+					this._IdTipoDireccion = value;
+					this.SendPropertyChanged("IdTipoDireccion");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="TipoDireccion", Storage="_TipoDireccion1", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string TipoDireccion1
+		{
+			get
+			{
+				return this._TipoDireccion1;
+			}
+			set
+			{
+				if ((this._TipoDireccion1 != value))
+				{
+					this.SendPropertyChanging();
+					this._TipoDireccion1 = value;
+					this.SendPropertyChanged("TipoDireccion1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TipoDireccion_Direccion", Storage="_Direccions", ThisKey="IdTipoDireccion", OtherKey="IdTipoDireccion")]
+		public EntitySet<Direccion> Direccions
+		{
+			get
+			{
+				return this._Direccions;
+			}
+			set
+			{
+				this._Direccions.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoDireccion = this;
+		}
+		
+		private void detach_Direccions(Direccion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoDireccion = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipoPago")]
+	public class TipoPago : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdTipoPago;
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdTipoPago", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdTipoPago
+		{
+			get
+			{
+				return this._IdTipoPago;
+			}
+			set
+			{
+				if ((this._IdTipoPago != value))
+				{
+					this.SendPropertyChanging();
+					this._IdTipoPago = value;
+					this.SendPropertyChanged("IdTipoPago");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipoProducto")]
+	public class TipoProducto : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdTipoProducto;
+		
+		private string _TipoProducto1;
+		
+		private EntitySet<Producto> _Productos;
+
+    public TipoProducto()
+		{
+			this._Productos = new EntitySet<Producto>(new Action<Producto>(this.attach_Productos), new Action<Producto>(this.detach_Productos));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdTipoProducto", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdTipoProducto
+		{
+			get
+			{
+				return this._IdTipoProducto;
+			}
+			set
+			{
+				if ((this._IdTipoProducto != value))
+				{
+					this.SendPropertyChanging();
+					this._IdTipoProducto = value;
+					this.SendPropertyChanged("IdTipoProducto");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="TipoProducto", Storage="_TipoProducto1", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string TipoProducto1
+		{
+			get
+			{
+				return this._TipoProducto1;
+			}
+			set
+			{
+				if ((this._TipoProducto1 != value))
+				{
+					this.SendPropertyChanging();
+					this._TipoProducto1 = value;
+					this.SendPropertyChanged("TipoProducto1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TipoProducto_Producto", Storage="_Productos", ThisKey="IdTipoProducto", OtherKey="IdTipoProducto")]
+		public EntitySet<Producto> Productos
+		{
+			get
+			{
+				return this._Productos;
+			}
+			set
+			{
+				this._Productos.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Productos(Producto entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoProducto = this;
+		}
+		
+		private void detach_Productos(Producto entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoProducto = null;
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipoUsuario")]
+	public class TipoUsuario : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdTipoUsuario;
+		
+		private string _TipoUsuario1;
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdTipoUsuario", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdTipoUsuario
+		{
+			get
+			{
+				return this._IdTipoUsuario;
+			}
+			set
+			{
+				if ((this._IdTipoUsuario != value))
+				{
+					this.SendPropertyChanging();
+					this._IdTipoUsuario = value;
+					this.SendPropertyChanged("IdTipoUsuario");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="TipoUsuario", Storage="_TipoUsuario1", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string TipoUsuario1
+		{
+			get
+			{
+				return this._TipoUsuario1;
+			}
+			set
+			{
+				if ((this._TipoUsuario1 != value))
+				{
+					this.SendPropertyChanging();
+					this._TipoUsuario1 = value;
+					this.SendPropertyChanged("TipoUsuario1");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Usuario")]
+	public class Usuario : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _IdUsuario;
+		
+		private int _IdPersona;
+		
+		private string _Alias;
+		
+		private string _Password;
+		
+		private System.DateTime _FechaAlta;
+		
+		private System.Nullable<System.DateTime> _FechaBaja;
+		
+		private System.Nullable<System.DateTime> _FechaUltimoAcceso;
+		
+		private System.Nullable<System.DateTime> _FechaUltimaModificacion;
+		
+		private EntityRef<Persona> _Persona;
+
+    public Usuario()
+		{
+			this._Persona = default(EntityRef<Persona>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdUsuario", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int IdUsuario
+		{
+			get
+			{
+				return this._IdUsuario;
+			}
+			set
+			{
+				if ((this._IdUsuario != value))
+				{
+					this.SendPropertyChanging();
+					this._IdUsuario = value;
+					this.SendPropertyChanged("IdUsuario");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdPersona", DbType="Int NOT NULL")]
+		public int IdPersona
+		{
+			get
+			{
+				return this._IdPersona;
+			}
+			set
+			{
+				if ((this._IdPersona != value))
+				{
+					if (this._Persona.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._IdPersona = value;
+					this.SendPropertyChanged("IdPersona");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Alias", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		public string Alias
+		{
+			get
+			{
+				return this._Alias;
+			}
+			set
+			{
+				if ((this._Alias != value))
+				{
+					this.SendPropertyChanging();
+					this._Alias = value;
+					this.SendPropertyChanged("Alias");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Password", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		public string Password
+		{
+			get
+			{
+				return this._Password;
+			}
+			set
+			{
+				if ((this._Password != value))
+				{
+					this.SendPropertyChanging();
+					this._Password = value;
+					this.SendPropertyChanged("Password");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaAlta", DbType="DateTime NOT NULL")]
+		public System.DateTime FechaAlta
+		{
+			get
+			{
+				return this._FechaAlta;
+			}
+			set
+			{
+				if ((this._FechaAlta != value))
+				{
+					this.SendPropertyChanging();
+					this._FechaAlta = value;
+					this.SendPropertyChanged("FechaAlta");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaBaja", DbType="DateTime")]
+		public System.Nullable<System.DateTime> FechaBaja
+		{
+			get
+			{
+				return this._FechaBaja;
+			}
+			set
+			{
+				if ((this._FechaBaja != value))
+				{
+					this.SendPropertyChanging();
+					this._FechaBaja = value;
+					this.SendPropertyChanged("FechaBaja");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaUltimoAcceso", DbType="DateTime")]
+		public System.Nullable<System.DateTime> FechaUltimoAcceso
+		{
+			get
+			{
+				return this._FechaUltimoAcceso;
+			}
+			set
+			{
+				if ((this._FechaUltimoAcceso != value))
+				{
+					this.SendPropertyChanging();
+					this._FechaUltimoAcceso = value;
+					this.SendPropertyChanged("FechaUltimoAcceso");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FechaUltimaModificacion", DbType="DateTime")]
+		public System.Nullable<System.DateTime> FechaUltimaModificacion
+		{
+			get
+			{
+				return this._FechaUltimaModificacion;
+			}
+			set
+			{
+				if ((this._FechaUltimaModificacion != value))
+				{
+					this.SendPropertyChanging();
+					this._FechaUltimaModificacion = value;
+					this.SendPropertyChanged("FechaUltimaModificacion");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Persona_Usuario", Storage="_Persona", ThisKey="IdPersona", OtherKey="IdPersona", IsForeignKey=true)]
+		public Persona Persona
+		{
+			get
+			{
+				return this._Persona.Entity;
+			}
+			set
+			{
+				Persona previousValue = this._Persona.Entity;
+				if (((previousValue != value) 
+							|| (this._Persona.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Persona.Entity = null;
+						previousValue.Usuarios.Remove(this);
+					}
+					this._Persona.Entity = value;
+					if ((value != null))
+					{
+						value.Usuarios.Add(this);
+						this._IdPersona = value.IdPersona;
+					}
+					else
+					{
+						this._IdPersona = default(int);
+					}
+					this.SendPropertyChanged("Persona");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
 }
 #pragma warning restore 1591
