@@ -42,6 +42,11 @@ namespace Syrodor.RopaOnline.Tests
             }
             foreach (Match area in Regex.Matches(Html, "<textarea [^>]*name=\"([^\"]+)\"[^>]*>([^<]*)</textarea>"))
                 form[area.Groups[1].Value] = WebUtility.HtmlDecode(area.Groups[2].Value);
+            foreach (Match select in Regex.Matches(Html, "<select [^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            {
+                Match option = Regex.Match(select.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                form[select.Groups[1].Value] = WebUtility.HtmlDecode((option.Success ? option : Regex.Match(select.Groups[2].Value, "<option [^>]*value=\"([^\"]*)\"")).Groups[1].Value);
+            }
             for (int i = 0; i < nameValuePairs.Length; i += 2)
                 form[nameValuePairs[i]] = nameValuePairs[i + 1];
             return Read(client.PostAsync(Url, new FormUrlEncodedContent(form)).Result);
