@@ -45,9 +45,8 @@ namespace Syrodor.RopaOnline.Tests
             Assert.Contains(grid, browser.Target(grid));
         }
 
-        private void SearchAddAndEdit(string search, string grid, string management, string filterBox, string filterField, string updateField, params string[] otherFields)
+        private void SearchAddAndEdit(string search, string grid, string management, string filterBox, string filterField, string value, string updateField, string changed, params string[] otherFields)
         {
-            string value = Unique();
             string[] insert = new string[otherFields.Length + 2];
             insert[0] = filterField;
             insert[1] = value;
@@ -60,7 +59,6 @@ namespace Syrodor.RopaOnline.Tests
             Assert.Equal("/" + management, browser.Url.AbsolutePath);
             Assert.Contains("value=\"" + value + "\"", browser.Html);
 
-            string changed = Unique();
             browser.Post(browser.Field(updateField), changed, browser.Field("btnUpdate"), "Actualizar");
             Assert.Equal("/" + search, browser.Url.AbsolutePath);
             Filter(filterBox, filterField == updateField ? changed : value, grid);
@@ -82,7 +80,57 @@ namespace Syrodor.RopaOnline.Tests
         [InlineData("Manufacturer", "grvManufacturer", "txtManufacturerName", "txtFabricante1")]
         public void CatalogueCanBeSearchedAddedToAndEdited(string name, string grid, string filterBox, string nameField)
         {
-            SearchAddAndEdit(name + "Search.aspx", grid, name + "Management.aspx", filterBox, nameField, nameField);
+            SearchAddAndEdit(name + "Search.aspx", grid, name + "Management.aspx", filterBox, nameField, Unique(), nameField, Unique());
+        }
+
+        [Fact]
+        public void PersonsCanBeSearchedAddedAndEditedWithTheSexAndBirthDateFiltersUnset()
+        {
+            SearchAddAndEdit("PersonSearch.aspx", "grvPerson", "PersonManagement.aspx", "txtPersonName", "txtNombre", Unique(), "txtApellido", Unique(),
+                "txtApellido", "Gil", "txtEmail", "ana@example.org", "txtFechaNacimiento", "1990-05-17");
+        }
+
+        [Fact]
+        public void UsersCanBeSearchedAddedAndEdited()
+        {
+            Add("PersonSearch.aspx", "PersonManagement.aspx", "txtNombre", "Luis", "txtApellido", "Gil", "txtEmail", "luis@example.org", "txtFechaNacimiento", "1985-01-02");
+            SearchAddAndEdit("UserSearch.aspx", "grvUser", "UserManagement.aspx", "txtAlias", "txtAlias", Unique(), "txtFechaBaja", "2027-01-31",
+                "txtPassword", "clave", "txtFechaAlta", "2026-12-13");
+        }
+
+        private void AddShippingCompany()
+        {
+            Add("CompanySendingSearch.aspx", "CompanySendingManagement.aspx", "txtEmpresaEnvio1", "Envios " + Unique(), "txtIdDireccion", "1");
+        }
+
+        [Fact]
+        public void ShippingCompaniesCanBeSearchedAddedAndEdited()
+        {
+            SearchAddAndEdit("CompanySendingSearch.aspx", "grvCompanySending", "CompanySendingManagement.aspx", "txtCompanySendingName", "txtEmpresaEnvio1", Unique(), "txtTelefono", "912345678",
+                "txtTelefono", "600000000", "txtEmail", "envios@example.org", "txtIdDireccion", "1");
+        }
+
+        private static string Amount()
+        {
+            return new Random().Next(1000, 999999) + ".25";
+        }
+
+        [Fact]
+        public void OrdersCanBeSearchedAddedAndEdited()
+        {
+            AddShippingCompany();
+            SearchAddAndEdit("OrderSearch.aspx", "grvOrder", "OrderManagement.aspx", "txtTotal", "txtTotal", Amount(), "txtGastosEnvio", "6.5",
+                "txtIdDireccion", "1", "txtFechaEmision", "2026-12-13", "txtGastosEnvio", "4.95");
+        }
+
+        [Fact]
+        public void OrderLinesCanBeSearchedAddedAndEdited()
+        {
+            AddShippingCompany();
+            Add("OrderSearch.aspx", "OrderManagement.aspx", "txtIdDireccion", "1", "txtFechaEmision", "2026-12-13", "txtTotal", "30", "txtGastosEnvio", "3");
+            Random random = new Random();
+            SearchAddAndEdit("ProductOrderSearch.aspx", "grvProductOrder", "ProductOrderManagement.aspx", "txtQuantity", "txtCantidad", random.Next(1000, 999999).ToString(), "txtCantidad", random.Next(1000, 999999).ToString(),
+                "txtIdProducto", "1");
         }
 
         [Fact]
