@@ -30,18 +30,20 @@ namespace LinqDataSourceStandIn
 
         protected override IEnumerable ExecuteSelect(DataSourceSelectArguments arguments)
         {
-            DataContext dataContext = CreateDataContext();
-            IQueryable rows = Table(dataContext);
-            if (AutoGenerateWhereClause)
+            using (DataContext dataContext = CreateDataContext())
             {
-                IOrderedDictionary values = WhereParameters.GetValues(context, owner);
-                foreach (DictionaryEntry parameter in values)
-                    if (HasValue(parameter.Value))
-                        rows = WherePropertyEquals(rows, (string)parameter.Key, parameter.Value);
+                IQueryable rows = Table(dataContext);
+                if (AutoGenerateWhereClause)
+                {
+                    IOrderedDictionary values = WhereParameters.GetValues(context, owner);
+                    foreach (DictionaryEntry parameter in values)
+                        if (HasValue(parameter.Value))
+                            rows = WherePropertyEquals(rows, (string)parameter.Key, parameter.Value);
+                }
+                IList list = rows.Cast<object>().ToList();
+                arguments.TotalRowCount = list.Count;
+                return list;
             }
-            IList list = rows.Cast<object>().ToList();
-            arguments.TotalRowCount = list.Count;
-            return list;
         }
 
         protected override int ExecuteInsert(IDictionary values)
@@ -82,15 +84,11 @@ namespace LinqDataSourceStandIn
         }
 
         /// <summary>
-        /// Null, an empty text and a value type's default (a Calendar with no date selected gives
-        /// DateTime.MinValue) are no value.
+        /// Null, an empty text and DateTime.MinValue (a Calendar with no date selected) are no value.
         /// </summary>
         private static bool HasValue(object value)
         {
-            if (value == null || (value is string && ((string)value).Length == 0))
-                return false;
-            Type type = value.GetType();
-            return !type.IsValueType || !value.Equals(Activator.CreateInstance(type));
+            return value != null && !(value is string && ((string)value).Length == 0) && !(value is DateTime && (DateTime)value == DateTime.MinValue);
         }
 
         private static IQueryable WherePropertyEquals(IQueryable rows, string propertyName, object value)

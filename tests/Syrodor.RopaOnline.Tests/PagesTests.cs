@@ -91,6 +91,22 @@ namespace Syrodor.RopaOnline.Tests
         }
 
         [Fact]
+        public void PersonsAreNarrowedBySexAndBirthDateOnceSet()
+        {
+            string name = Unique();
+            Add("PersonSearch.aspx", "PersonManagement.aspx", "txtNombre", name, "txtApellido", "Gil", "txtEmail", "eva@example.org", "txtFechaNacimiento", DateTime.Today.ToString("yyyy-MM-dd"));
+            Func<DateTime, string, bool> found = (date, sex) =>
+            {
+                browser.PostBackTo(browser.Target("calPersonBirthDate"), (date - new DateTime(2000, 1, 1)).Days.ToString());
+                browser.Post(browser.Field("txtPersonName"), name, browser.Field("rblPersonSex"), sex, browser.Field("btnSearch"), "Buscar");
+                return browser.Html.Contains(">" + name + "<");
+            };
+            Assert.True(found(DateTime.Today, "False"));
+            Assert.False(found(DateTime.Today, "True"));
+            Assert.False(found(DateTime.Today.AddDays(-1), "False"));
+        }
+
+        [Fact]
         public void UsersCanBeSearchedAddedAndEdited()
         {
             Add("PersonSearch.aspx", "PersonManagement.aspx", "txtNombre", "Luis", "txtApellido", "Gil", "txtEmail", "luis@example.org", "txtFechaNacimiento", "1985-01-02");
