@@ -88,7 +88,12 @@ namespace LinqDataSourceStandIn
         /// </summary>
         private static bool HasValue(object value)
         {
-            return value != null && !(value is string && ((string)value).Length == 0) && !(value is DateTime && (DateTime)value == DateTime.MinValue);
+            return !IsEmpty(value) && !(value is DateTime && (DateTime)value == DateTime.MinValue);
+        }
+
+        private static bool IsEmpty(object value)
+        {
+            return value == null || (value is string && ((string)value).Length == 0);
         }
 
         private static IQueryable WherePropertyEquals(IQueryable rows, string propertyName, object value)
@@ -112,7 +117,7 @@ namespace LinqDataSourceStandIn
 
         private static object ToPropertyType(object value, Type type)
         {
-            if (value == null || (value is string && ((string)value).Length == 0))
+            if (IsEmpty(value))
                 return null;
             Type target = Nullable.GetUnderlyingType(type) ?? type;
             return target.IsInstanceOfType(value) ? value : Convert.ChangeType(value, target, CultureInfo.CurrentCulture);

@@ -59,15 +59,16 @@ namespace Syrodor.RopaOnline.Tests
             Assert.Equal("/" + management, browser.Url.AbsolutePath);
             Assert.Contains("value=\"" + value + "\"", browser.Html);
 
+            string filtered = filterField == updateField ? changed : value;
             browser.Post(browser.Field(updateField), changed, browser.Field("btnUpdate"), "Actualizar");
             Assert.Equal("/" + search, browser.Url.AbsolutePath);
-            Filter(filterBox, filterField == updateField ? changed : value, grid);
+            Filter(filterBox, filtered, grid);
             Assert.Contains(">" + changed + "<", browser.Html);
 
             browser.PostBackTo(browser.Target(grid), "EditItem$0");
             browser.Post(browser.Field(updateField), "descartado", browser.Field("btnCancel"), "Cancelar");
             Assert.Equal("/" + search, browser.Url.AbsolutePath);
-            Filter(filterBox, filterField == updateField ? changed : value, grid);
+            Filter(filterBox, filtered, grid);
             Assert.Contains(">" + changed + "<", browser.Html);
         }
 
