@@ -20,6 +20,7 @@ cat > "$DATA/smtp.config" <<XML
 XML
 cat > "$RUN/nginx.conf" <<CONF
 daemon off;
+user $(id -un) $(id -gn);
 pid $RUN/nginx.pid;
 error_log $RUN/error.log;
 events {}
