@@ -1,7 +1,7 @@
 <%@ Page Title="Provincia" Language="C#" MasterPageFile="~/MasterPage/RopaOnline.master" AutoEventWireup="true" CodeBehind="ProvinceManagement.aspx.cs" Inherits="Syrodor.RopaOnline.Web.ProvinceManagement" %>
 <asp:Content ContentPlaceHolderID="cphContext" runat="server">
     <h2>Provincia</h2>
-    <asp:FormView ID="fvwProvince" runat="server" DataSourceID="ldsProvince" DataKeyNames="IdProvincia" OnItemCommand="fvwProductType_ItemCommand" OnItemUpdated="fvwProvince_ItemUpdated" OnItemInserted="fvwProvince_ItemInserted">
+    <asp:FormView ID="fvwProvince" runat="server" DataSourceID="ldsProvince" DataKeyNames="IdProvincia" OnItemCommand="fvwProvince_ItemCommand" OnItemUpdated="fvwProvince_ItemUpdated" OnItemInserted="fvwProvince_ItemInserted">
         <ItemTemplate>
             Id: <asp:Label ID="lblIdProvincia" runat="server" Text='<%# Eval("IdProvincia") %>' /><br />
             Provincia: <asp:Label ID="lblProvincia1" runat="server" Text='<%# Eval("Provincia1") %>' /><br />

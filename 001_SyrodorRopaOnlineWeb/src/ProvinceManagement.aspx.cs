@@ -19,7 +19,7 @@ namespace Syrodor.RopaOnline.Web
         {
             this.ConfigPageMode();
         }
-        protected void fvwProductType_ItemCommand(object sender, FormViewCommandEventArgs e)
+        protected void fvwProvince_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
 
             if (e.CommandName.Equals("Cancel"))

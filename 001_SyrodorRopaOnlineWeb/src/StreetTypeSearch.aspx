@@ -5,7 +5,7 @@
     <asp:TextBox ID="txtStreetTypeName" runat="server" />
     <asp:Button ID="btnSearch" runat="server" Text="Buscar" OnClick="btnSearch_Click" />
     <asp:Button ID="btnAdd" runat="server" Text="Agregar" OnClick="btnAdd_Click" />
-    <asp:GridView ID="grvStreetType" runat="server" DataSourceID="ldsStreetType" AutoGenerateColumns="false" OnRowCommand="grvProductType_RowCommand">
+    <asp:GridView ID="grvStreetType" runat="server" DataSourceID="ldsStreetType" AutoGenerateColumns="false" OnRowCommand="grvStreetType_RowCommand">
         <Columns>
             <asp:ButtonField CommandName="EditItem" Text="Editar" />
             <asp:BoundField DataField="TipoCalle1" HeaderText="Tipo de calle" />

@@ -33,7 +33,7 @@ namespace Syrodor.RopaOnline.Web
         /// <summary>
         /// Reads the street type id from cell index 2 of the row that raised the command.
         /// </summary>
-        protected void grvProductType_RowCommand(Object sender, GridViewCommandEventArgs e)
+        protected void grvStreetType_RowCommand(Object sender, GridViewCommandEventArgs e)
         {
             if (e.CommandName.Equals("EditItem"))
             {

@@ -1,7 +1,7 @@
 <%@ Page Title="Usuario" Language="C#" MasterPageFile="~/MasterPage/RopaOnline.master" AutoEventWireup="true" CodeBehind="UserManagement.aspx.cs" Inherits="Syrodor.RopaOnline.Web.UserManagement" %>
 <asp:Content ContentPlaceHolderID="cphContext" runat="server">
     <h2>Usuario</h2>
-    <asp:FormView ID="fvwUser" runat="server" DataSourceID="ldsUser" DataKeyNames="IdUsuario" OnItemCommand="fvwTypeAddress_ItemCommand" OnItemUpdated="fvwTypeAddress_ItemUpdated" OnItemInserted="fvwTypeAddress_ItemInserted">
+    <asp:FormView ID="fvwUser" runat="server" DataSourceID="ldsUser" DataKeyNames="IdUsuario" OnItemCommand="fvwUser_ItemCommand" OnItemUpdated="fvwUser_ItemUpdated" OnItemInserted="fvwUser_ItemInserted">
         <ItemTemplate>
             Id: <asp:Label ID="lblIdUsuario" runat="server" Text='<%# Eval("IdUsuario") %>' /><br />
             Persona: <asp:Label ID="lblIdPersona" runat="server" Text='<%# Eval("IdPersona") %>' /><br />

@@ -20,7 +20,7 @@ namespace Syrodor.RopaOnline.Web
             this.ConfigPageMode();
         }
 
-        protected void fvwTypeAddress_ItemCommand(object sender, FormViewCommandEventArgs e)
+        protected void fvwUser_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
             
            if (e.CommandName.Equals("Cancel"))
@@ -51,13 +51,13 @@ namespace Syrodor.RopaOnline.Web
             }
         }
 
-        protected void fvwTypeAddress_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
+        protected void fvwUser_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {
             // false lets the request end normally after saving.
             Response.Redirect(SEARCH_PAGE_NAME, false);
         }
 
-        protected void fvwTypeAddress_ItemInserted(object sender, FormViewInsertedEventArgs e)
+        protected void fvwUser_ItemInserted(object sender, FormViewInsertedEventArgs e)
         {
             Response.Redirect(SEARCH_PAGE_NAME, false);
         }
