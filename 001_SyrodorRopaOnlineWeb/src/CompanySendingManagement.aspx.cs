@@ -31,8 +31,7 @@ namespace Syrodor.RopaOnline.Web
             {
                 // Matches enum names ignoring case; an unrecognised PageMode throws an exception
                 // instead of falling back.
-                PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
-                switch (localPageMode)
+                switch ((PageMode)Enum.Parse(typeof(PageMode), pageMode, true))
                 {
                     case PageMode.Edit:
                         fvwCompanySending.ChangeMode(FormViewMode.Edit);

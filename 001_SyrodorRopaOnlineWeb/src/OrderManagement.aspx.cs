@@ -32,8 +32,7 @@ namespace Syrodor.RopaOnline.Web
             {
                 // Case-insensitive parse; a value not in PageMode throws an exception and fails
                 // the request.
-                PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
-                switch (localPageMode)
+                switch ((PageMode)Enum.Parse(typeof(PageMode), pageMode, true))
                 {
                     case PageMode.Edit:
                         fvwOrder.ChangeMode(FormViewMode.Edit);

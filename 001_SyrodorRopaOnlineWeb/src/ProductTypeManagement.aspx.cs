@@ -32,8 +32,7 @@ namespace Syrodor.RopaOnline.Web
             if (!String.IsNullOrEmpty(pageMode))
             {
                 // Parse ignores case; a bad value throws an exception before any mode is chosen.
-                PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
-                switch (localPageMode)
+                switch ((PageMode)Enum.Parse(typeof(PageMode), pageMode, true))
                 {
                     case PageMode.Edit:
                         fvwProductType.ChangeMode(FormViewMode.Edit);

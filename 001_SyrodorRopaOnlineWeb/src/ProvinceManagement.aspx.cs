@@ -33,8 +33,7 @@ namespace Syrodor.RopaOnline.Web
             {
                 // Parsing ignores case, so "edit" and "Edit" both match; an unknown value throws
                 // an exception.
-                PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
-                switch (localPageMode)
+                switch ((PageMode)Enum.Parse(typeof(PageMode), pageMode, true))
                 {
                     case PageMode.Edit:
                         fvwProvince.ChangeMode(FormViewMode.Edit);

@@ -31,8 +31,7 @@ namespace Syrodor.RopaOnline.Web
             if (!String.IsNullOrEmpty(pageMode))
             {
                 // Case-insensitive parse; an unknown name throws an exception.
-                PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
-                switch (localPageMode)
+                switch ((PageMode)Enum.Parse(typeof(PageMode), pageMode, true))
                 {
                     case PageMode.Edit:
                         fvwStreetType.ChangeMode(FormViewMode.Edit);

@@ -34,8 +34,7 @@ namespace Syrodor.RopaOnline.Web
             if (!String.IsNullOrEmpty(pageMode))
             {
                 // Case-insensitive; a value not in PageMode throws an exception.
-                PageMode localPageMode = (PageMode)Enum.Parse(typeof(PageMode), pageMode, true);
-                switch (localPageMode)
+                switch ((PageMode)Enum.Parse(typeof(PageMode), pageMode, true))
                 {
                     case PageMode.Update:
                         fvwUser.ChangeMode(FormViewMode.Edit);
