@@ -39,7 +39,7 @@ namespace Syrodor.RopaOnline.Web
         /// </summary>
         protected void grvCompanySending_RowCommand(Object sender, GridViewCommandEventArgs e)
         {
-            if (e.CommandName.Equals("EditItem"))
+            if (e.CommandName.Equals(ConstantsEnums.EditItem))
             {
                 GridView localGridView = sender as GridView;
                 int id = 0;

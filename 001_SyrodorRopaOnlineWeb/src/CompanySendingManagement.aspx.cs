@@ -21,12 +21,12 @@ namespace Syrodor.RopaOnline.Web
         protected void fvwCompanySending_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
             
-            if (e.CommandName.Equals("Cancel"))
+            if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                 Response.Redirect(SEARCH_PAGE_NAME, false);
         }
         private void ConfigPageMode()
         {
-            String pageMode = Request.QueryString["PageMode"];
+            String pageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             if (!String.IsNullOrEmpty(pageMode))
             {
                 // Matches enum names ignoring case; an unrecognised PageMode throws an exception

@@ -22,12 +22,12 @@ namespace Syrodor.RopaOnline.Web
         protected void fvwManufacturer_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
             
-            if (e.CommandName.Equals("Cancel"))
+            if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                 Response.Redirect(SEARCH_PAGE_NAME, false);
         }
         private void ConfigPageMode()
         {
-            String pageMode = Request.QueryString["PageMode"];
+            String pageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             // No PageMode means the FormView uses its markup default.
             if (!String.IsNullOrEmpty(pageMode))
             {

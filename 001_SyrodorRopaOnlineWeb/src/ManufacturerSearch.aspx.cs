@@ -52,7 +52,7 @@ namespace Syrodor.RopaOnline.Web
 
         protected void grvManufacturer_RowCommand(object sender, GridViewCommandEventArgs e)
         {
-            if (e.CommandName.Equals("EditItem"))
+            if (e.CommandName.Equals(ConstantsEnums.EditItem))
             {
                 GridView grvSearch = sender as GridView;
                 int idEntity = 0;

@@ -21,12 +21,12 @@ namespace Syrodor.RopaOnline.Web
         protected void fvwOrder_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
 
-            if (e.CommandName.Equals("Cancel"))
+            if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                 Response.Redirect(SEARCH_PAGE_NAME, false);
         }
         private void ConfigPageMode()
         {
-            String pageMode = Request.QueryString["PageMode"];
+            String pageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             // An empty or missing PageMode leaves the markup's default FormView mode.
             if (!String.IsNullOrEmpty(pageMode))
             {

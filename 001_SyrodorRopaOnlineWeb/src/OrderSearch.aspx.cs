@@ -35,7 +35,7 @@ namespace Syrodor.RopaOnline.Web
         /// </summary>
         protected void grvOrder_RowCommand(Object sender, GridViewCommandEventArgs e)
         {
-            if (e.CommandName.Equals("EditItem"))
+            if (e.CommandName.Equals(ConstantsEnums.EditItem))
             {
                 GridView localGridView = sender as GridView;
                 int id = 0;

@@ -36,7 +36,7 @@ namespace Syrodor.RopaOnline.Web
         {
             // Passing false lets the page lifecycle finish instead of aborting the thread, so the
             // data source events still complete.
-            if (e.CommandName.Equals("Cancel"))
+            if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                 Response.Redirect(SEARCH_PAGE_NAME, false);
         }
         #endregion
@@ -49,7 +49,7 @@ namespace Syrodor.RopaOnline.Web
         /// </summary>
         private void ConfigPageMode()
         {
-            string sPageMode = Request.QueryString["PageMode"];
+            string sPageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             if (!string.IsNullOrEmpty(sPageMode))
             {
                 switch ((PageMode)Enum.Parse(typeof(PageMode), sPageMode, true))

@@ -22,13 +22,13 @@ namespace Syrodor.RopaOnline.Web
         protected void fvwProvince_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
 
-            if (e.CommandName.Equals("Cancel"))
+            if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                 Response.Redirect(SEARCH_PAGE_NAME, false);
         }
         private void ConfigPageMode()
         {
             // With no PageMode in the query string the FormView keeps the mode set in markup.
-            String pageMode = Request.QueryString["PageMode"];
+            String pageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             if (!String.IsNullOrEmpty(pageMode))
             {
                 // Parsing ignores case, so "edit" and "Edit" both match; an unknown value throws

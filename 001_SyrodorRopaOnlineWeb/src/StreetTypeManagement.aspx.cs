@@ -21,12 +21,12 @@ namespace Syrodor.RopaOnline.Web
         protected void fvwStreetType_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
 
-            if (e.CommandName.Equals("Cancel"))
+            if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                 Response.Redirect(SEARCH_PAGE_NAME, false);
         }
         private void ConfigPageMode()
         {
-            String pageMode = Request.QueryString["PageMode"];
+            String pageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             // Missing PageMode keeps the markup's default mode.
             if (!String.IsNullOrEmpty(pageMode))
             {

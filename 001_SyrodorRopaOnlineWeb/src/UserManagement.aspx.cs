@@ -23,13 +23,13 @@ namespace Syrodor.RopaOnline.Web
         protected void fvwUser_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
             
-           if (e.CommandName.Equals("Cancel"))
+           if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                Response.Redirect(SEARCH_PAGE_NAME, false);
         }
 
         private void ConfigPageMode()
         {
-            String pageMode = Request.QueryString["PageMode"];
+            String pageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             // Without PageMode the user form stays in its markup default mode.
             if (!String.IsNullOrEmpty(pageMode))
             {

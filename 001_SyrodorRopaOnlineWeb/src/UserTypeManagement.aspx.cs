@@ -38,7 +38,7 @@ namespace Syrodor.RopaOnline.Web
         /// </summary>
         protected void fvwUserType_ItemCommand(object sender, FormViewCommandEventArgs e)
         {
-            if (e.CommandName.Equals("Cancel"))
+            if (e.CommandName.Equals(ConstantsEnums.CancelCommand))
                 Response.Redirect(SEARCH_PAGE_NAME, false);
         }
         #endregion
@@ -51,7 +51,7 @@ namespace Syrodor.RopaOnline.Web
         /// </summary>
         private void ConfigPageMode()
         {
-            string sPageMode = Request.QueryString["PageMode"];
+            string sPageMode = Request.QueryString[ConstantsEnums.QueryStringKeyPageMode];
             if (!string.IsNullOrEmpty(sPageMode))
             {
                 switch ((PageMode)Enum.Parse(typeof(PageMode), sPageMode, true))
