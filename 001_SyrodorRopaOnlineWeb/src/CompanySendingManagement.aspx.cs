@@ -48,7 +48,8 @@ namespace Syrodor.RopaOnline.Web
         }
 
         /// <summary>
-        /// After a successful or failed update the user always goes back to the search list.
+        /// The update result is not checked here: a failed update is rethrown by the data source
+        /// after this event, so the user gets the error page, not the search list.
         /// </summary>
         protected void fvwCompanySending_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {

@@ -70,8 +70,8 @@ namespace Syrodor.RopaOnline.Web
 
         #region EVENTS METHODS
         /// <summary>
-        /// After a successful or failed update alike the user is sent back to the search list,
-        /// since the event result is not checked.
+        /// The update result is not checked here: a failed update is rethrown by the data source
+        /// after this event, so the user gets the error page, not the search list.
         /// </summary>
         protected void fvwProductOrder_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {

@@ -71,8 +71,8 @@ namespace Syrodor.RopaOnline.Web
 
         #region EVENTS METHODS
         /// <summary>
-        /// The update result is not checked, so the user returns to the search list even when the
-        /// update raised an exception.
+        /// The update result is not checked here: a failed update is rethrown by the data source
+        /// after this event, so the user gets the error page, not the search list.
         /// </summary>
         protected void fvwTypeAddress_ItemUpdated(object sender, FormViewUpdatedEventArgs e)
         {

@@ -46,7 +46,7 @@ namespace Syrodor.RopaOnline.Web
         protected void btnAdd_Click(object sender, EventArgs e)
         {
             // The Add link always sends IdEntity=0 and PageMode=Insert, so the management page
-            // opens an empty insert form; the id is not read for inserts in the shown code.
+            // opens an empty insert form; the id is not read for inserts.
             string redirectUrl = string.Format(CultureInfo.InvariantCulture, "{0}?PageMode={1}&IdEntity={2}", MANAGEMENT_PAGE_NAME, PageMode.Insert, 0);
             Response.Redirect(redirectUrl, true);
         }
